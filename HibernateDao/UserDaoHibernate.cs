@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 
 using System.Linq;
-using System.Text;
 
 namespace LanvaNix.WebTemp.HibernateDao
 {
@@ -24,9 +23,7 @@ namespace LanvaNix.WebTemp.HibernateDao
             // The true argument exposes the native session to the delegate rather than a proxy.
             return this.HibernateTemplate.Execute<User>(delegate(NHibernate.ISession session)
             {
-                StringBuilder hql = new StringBuilder();
-                hql.Append("from User c  where c.Id=?");
-                NHibernate.IQuery q = session.CreateQuery(hql.ToString());
+                NHibernate.IQuery q = session.CreateQuery("from User c  where c.Id=?");
                 q.SetParameter(0, Id);
                 // UniqueResult returns null when no user has this Id, so callers must handle a
                 // null result; it throws if more than one row matches.
